@@ -11,10 +11,10 @@ public class MoveOntoEarth : MonoBehaviour
 	{
 		Transform t;
 		t = Selection.activeTransform;
-    float DIDNTWORK = 3.0f;
+		float radius = 3.0f;
 		// Normalizing projects the object onto a radius-3 sphere about the origin; an object
 		// exactly at the origin has no direction to keep.
-		t.position = t.position.normalized * DIDNTWORK;
+		t.position = t.position.normalized * radius;
 		t.LookAt(Vector3.zero);
 		// LookAt points forward at the origin, so pitching -90 degrees turns local up outward,
 		// standing the object on the surface.
