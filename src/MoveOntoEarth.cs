@@ -18,7 +18,7 @@ public class MoveOntoEarth : MonoBehaviour
 		t.LookAt(Vector3.zero);
 		// LookAt points forward at the origin, so pitching -90 degrees turns local up outward,
 		// standing the object on the surface.
-		t.Rotate(90.0f * -1, 0, 0);
+		t.Rotate(-90.0f, 0, 0);
 		t.gameObject.tag = "LaunchSite";
 
 	}
